@@ -1,0 +1,77 @@
+using Autodesk.Revit.DB;
+
+namespace JalsaVo.Revit.Extentions.Forms
+{
+    /// <summary>
+    /// Mutable holder for one picked element. Every property stays writable after construction, so
+    /// holders of a shared instance see each other's changes.
+    /// </summary>
+    public class SelectedElementsInfo
+    {
+        private ElementId _id;
+        private XYZ _insertionPoint;
+        private Element _host;
+        private XYZ _facingOrientation;
+        private XYZ _handOrientation;
+        private double _rotation;
+
+        public XYZ HandOrientation
+        {
+            get { return _handOrientation; }
+            set { _handOrientation = value; }
+        }
+
+        public XYZ FacingOrientation
+        {
+            get { return _facingOrientation; }
+            set { _facingOrientation = value; }
+        }
+
+        public double Rotation
+        {
+            get { return _rotation; }
+            set { _rotation = value; }
+        }
+
+        public Element Host
+        {
+            get { return _host; }
+            set { _host = value; }
+        }
+
+        /// <summary>
+        /// This overload leaves FacingOrientation and HandOrientation null and Rotation at zero, so
+        /// readers must null-check the vectors. A zero Rotation here looks the same as a real zero
+        /// turn.
+        /// </summary>
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+        }
+
+        public SelectedElementsInfo(ElementId id, XYZ insertionPoint, Element host, XYZ facing, double rotation,
+            XYZ handOrientation)
+        {
+            _id = id;
+            _insertionPoint = insertionPoint;
+            _host = host;
+            _facingOrientation = facing;
+            _rotation = rotation;
+            _handOrientation = handOrientation;
+        }
+
+        public XYZ InsertionPoint
+        {
+            get { return _insertionPoint; }
+            set { _insertionPoint = value; }
+        }
+
+        public ElementId Id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+    }
+}

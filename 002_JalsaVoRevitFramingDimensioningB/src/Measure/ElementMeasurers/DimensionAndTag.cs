@@ -1,0 +1,18 @@
+using Autodesk.Revit.DB;
+
+namespace JalsaVo.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasurers;
+
+/// <summary>
+/// Pairs a placed dimension with its tag; neither reference is null-checked, so either may be null.
+/// </summary>
+public class DimensionAndTag  
+{
+    public  Dimension Dimension { get; set; }
+    public IndependentTag Tag { get; set; }
+
+    public DimensionAndTag(Dimension dimension, IndependentTag tag)
+    {
+        Dimension = dimension;
+        Tag = tag;
+    }
+}

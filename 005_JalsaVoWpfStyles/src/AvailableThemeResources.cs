@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace JalsaVo.Wpf.Styles;
+
+internal class AvailableThemeResources
+{
+    public IThemeResources? CommonResources { get; set; }
+    public Dictionary<ThemeType, IThemeResources> ThemesResources { get; set; } = new();
+
+    public AvailableThemeResources()
+    {
+        CommonResources = new CommonTheme();
+        // Add throws on a repeated key, so each theme kind can be registered only once.
+        ThemesResources.Add(ThemeType.Light, new LightTheme());
+        ThemesResources.Add(ThemeType.Dark, new DarkTheme());
+    }
+}

@@ -1,0 +1,19 @@
+#region Imports
+
+#endregion Imports
+
+namespace JalsaVo.Revit.ExcelReader.Utils
+{
+    internal class Argument<T>: IArgument<T>
+    {
+        private T _value;
+        public Argument(T value)
+        {
+            this._value = value;
+        }
+        /// <summary>
+        /// Explicit implementation: Value is readable only through an IArgument&lt;T&gt; reference.
+        /// </summary>
+        T IArgument<T>.Value => _value;
+    }
+}

@@ -1,0 +1,14 @@
+using JalsaVo.Microsoft.Xaml.Behaviors;
+using System.Windows.Controls;
+
+namespace JalsaVo.CommonControls.UI.ItemsSelection
+{
+    public partial class ListViewItemSelectionView : UserControl
+    {
+        public ListViewItemSelectionView()
+        {
+            // Loads the markup layout and double-click trigger; must precede element access.
+            InitializeComponent();
+        }
+    }
+}
