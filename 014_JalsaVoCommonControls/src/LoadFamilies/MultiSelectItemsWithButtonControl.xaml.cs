@@ -4,7 +4,6 @@ using Autodesk.Revit.DB;
 using System.Runtime;
 using System.Windows;
 using System.Windows.Controls;
-using Autodesk.Revit.Creation;
 using Binding = System.Windows.Data.Binding;
 using DataGrid = System.Windows.Controls.DataGrid;
 

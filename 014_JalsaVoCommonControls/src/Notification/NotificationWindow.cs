@@ -6,8 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Interop;
 using Autodesk.Revit.UI;
 using System.Windows.Documents.DocumentStructures;
-using JalsaVo.ProgressBar;
-using Autodesk.Revit.Exceptions;
 
 namespace JalsaVo.CommonControls.Notification
 {

@@ -1,5 +1,3 @@
-using JalsaVo.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-
 using Autodesk.Revit.UI;
 
 using System.Windows;

@@ -1,0 +1,5 @@
+namespace JalsaVo.Wpf.Styles;
+
+internal class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,7 @@
+namespace JalsaVo.Wpf.Styles;
+
+internal enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,8 @@
+namespace JalsaVo.Wpf.Styles;
+
+/// <summary>
+/// Creating one loads this library.
+/// </summary>
+public class WpfStylesPreload
+{
+}

@@ -1,0 +1,6 @@
+namespace JalsaVo.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}

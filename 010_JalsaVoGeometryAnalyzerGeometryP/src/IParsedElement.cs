@@ -1,0 +1,6 @@
+namespace JalsaVo.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

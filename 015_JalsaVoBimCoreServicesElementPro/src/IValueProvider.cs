@@ -1,0 +1,5 @@
+namespace JalsaVo.Common.ValueProviders.Interfaces {
+    public interface IValueProvider<TIn, TOut> {
+        TOut Provide(TIn input);
+    }
+}

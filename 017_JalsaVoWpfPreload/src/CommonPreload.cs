@@ -1,0 +1,5 @@
+namespace JalsaVo.Wpf.Common;
+
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace JalsaVo.Wpf.Controls;
+
+public class Preload
+{
+}

@@ -1,0 +1,5 @@
+namespace JalsaVo.HelpWindow.ToolTipModlessWindow;
+
+public class HelpItem
+{
+}

@@ -1,0 +1,5 @@
+namespace JalsaVo.Microsoft.Xaml.Behaviors.Media;
+
+public class PlaySoundAction
+{
+}

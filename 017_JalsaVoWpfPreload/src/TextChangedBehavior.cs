@@ -1,0 +1,5 @@
+namespace JalsaVo.TreeListViewControl.TreeListViewCustom;
+
+public class TextChangedBehavior
+{
+}

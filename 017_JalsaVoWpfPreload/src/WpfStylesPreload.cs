@@ -1,0 +1,5 @@
+namespace JalsaVo.Wpf.Extensions;
+
+public class WpfStylesPreload
+{
+}
