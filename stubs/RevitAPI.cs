@@ -1,6 +1,7 @@
 // Stand-in for the Revit API, the host program that loads these add-ins: not the real API, only
 // the members that this code calls, with real vector maths. A Document holds the elements that
-// are created into it through their constructors.
+// are created into it through their constructors; like the host, GetElement hands back another
+// Element object for the same element on every call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,7 +24,7 @@ namespace Autodesk.Revit.DB
     {
         internal readonly List<Element> Elements = new List<Element>();
 
-        public Element GetElement(ElementId id) => Elements.FirstOrDefault(e => e.Id.Value == id.Value);
+        public Element GetElement(ElementId id) => Elements.FirstOrDefault(e => e.Id.Value == id.Value)?.Copy();
     }
 
     public class Category
@@ -52,6 +53,8 @@ namespace Autodesk.Revit.DB
         public string Name { get; set; }
         public Category Category { get; set; }
         public Location Location { get; set; }
+
+        internal Element Copy() => (Element)MemberwiseClone();
     }
 
     public class ElementType : Element
