@@ -251,8 +251,24 @@ namespace Autodesk.Revit.DB
     }
 }
 
+namespace Autodesk.Revit.DB.Structure
+{
+    public enum StructuralType
+    {
+        Beam,
+        Column
+    }
+
+    public enum RebarStyle
+    {
+        Standard,
+        StirrupTie
+    }
+}
+
 namespace Autodesk.Revit.UI
 {
+    using System;
     using Autodesk.Revit.DB;
 
     public enum Result
@@ -271,6 +287,14 @@ namespace Autodesk.Revit.UI
 
         public Document Document { get; }
         public Selection.Selection Selection { get; } = new Selection.Selection();
+    }
+
+    public static class TaskDialog
+    {
+        public static void Show(string title, string mainInstruction)
+        {
+            Console.WriteLine(title + ": " + mainInstruction);
+        }
     }
 }
 

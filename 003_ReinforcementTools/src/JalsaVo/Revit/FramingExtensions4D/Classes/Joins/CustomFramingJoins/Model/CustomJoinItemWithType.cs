@@ -1,0 +1,5 @@
+namespace JalsaVo.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
+
+public class CustomJoinItemWithType
+{
+}

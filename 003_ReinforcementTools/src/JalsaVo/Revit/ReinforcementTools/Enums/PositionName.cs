@@ -1,0 +1,5 @@
+namespace JalsaVo.Revit.ReinforcementTools.Enums;
+
+public enum PositionName
+{
+}
