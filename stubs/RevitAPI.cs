@@ -152,9 +152,6 @@ namespace Autodesk.Revit.DB
 
         public double DotProduct(XYZ other) => X * other.X + Y * other.Y + Z * other.Z;
 
-        public XYZ CrossProduct(XYZ other) =>
-            new XYZ(Y * other.Z - Z * other.Y, Z * other.X - X * other.Z, X * other.Y - Y * other.X);
-
         public double GetLength() => Math.Sqrt(DotProduct(this));
 
         public XYZ Normalize() => this * (1 / GetLength());
@@ -273,7 +270,6 @@ namespace Autodesk.Revit.UI
 
     public enum Result
     {
-        Cancelled = 1,
         Failed = -1,
         Succeeded = 0
     }
