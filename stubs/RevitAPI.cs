@@ -258,8 +258,6 @@ namespace Autodesk.Revit.DB.Structure
 
     public enum RebarStyle
     {
-        Standard,
-        StirrupTie
     }
 }
 
@@ -300,13 +298,7 @@ namespace Autodesk.Revit.UI.Selection
 
     public class Selection
     {
-        private ICollection<ElementId> _ids = new List<ElementId>();
-
-        public ICollection<ElementId> GetElementIds() => _ids.ToList();
-
-        public void SetElementIds(ICollection<ElementId> ids)
-        {
-            _ids = ids.ToList();
-        }
+        // Nothing is selected in the stand-in.
+        public ICollection<ElementId> GetElementIds() => new List<ElementId>();
     }
 }

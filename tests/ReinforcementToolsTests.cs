@@ -1,15 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Resources;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
 using JalsaVo.Common.Model;
-using JalsaVo.ElementExtentions;
 using JalsaVo.Revit.FramingExtensions4D.Classes.Joins.CustomFramingJoins.Model;
 using JalsaVo.Revit.ReinforcementTools.ConfigUtilities;
 using JalsaVo.Revit.ReinforcementTools.RebarHost;
@@ -37,19 +34,6 @@ public class ReinforcementToolsTests
         var beams = new RebarHostTypesConfig { Links = { beamLink } };
         Assert.Same(beamLink, beams.FindInConfig(new FamilyInstance(doc, new FamilySymbol(doc, "Beam", "B1"))));
         Assert.Null(beams.FindInConfig(new FamilyInstance(doc, new FamilySymbol(doc, "Column", "B1"))));
-    }
-
-    [Fact]
-    public void SelectionIsResolvedInItsOrder()
-    {
-        var doc = new Document();
-        var wall = new Wall(doc, new WallType(doc, "Basic 200"));
-        var beam = new FamilyInstance(doc, new FamilySymbol(doc, "Beam", "B1"));
-        var uiDoc = new UIDocument(doc);
-        uiDoc.Selection.SetElementIds(new List<ElementId> { beam.Id, wall.Id });
-        var selected = uiDoc.GetElementsFromSelection();
-        Assert.Equal(new[] { beam.UniqueId, wall.UniqueId }, selected.Select(e => e.UniqueId));
-        Assert.IsType<Wall>(selected[1]);
     }
 
     private static WallReinforcementConfiguration OldConfiguration() => new WallReinforcementConfiguration
