@@ -26,7 +26,7 @@ public class LocalizationTests
     public void GroupNamesAreTranslatedOnlyOutsideEnglish()
     {
         Assert.Equal("Identitaet", ListViewFieldsTranslation.TranslateGroupField("Identity Data"));
-        Assert.Equal("Other.", ListViewFieldsTranslation.TranslateGroupField("Other"));
+        Assert.Equal("Other", ListViewFieldsTranslation.TranslateGroupField("Other"));
         Assert.Equal("identity data", ListViewFieldsTranslation.TranslateGroupField("identity data"));
         Localization.Language = "en";
         Assert.Equal("Identity Data", ListViewFieldsTranslation.TranslateGroupField("Identity Data"));

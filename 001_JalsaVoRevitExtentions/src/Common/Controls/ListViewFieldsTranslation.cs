@@ -16,15 +16,15 @@ namespace JalsaVo.Revit.Extentions.Common.Controls
             }
             if (value == "Identity Data")
             {
-                return Localization.GetString("labelIdentityData", "Identity Data.");
+                return Localization.GetString("labelIdentityData", "Identity Data");
             }
             if (value == "Other")
             {
-                return Localization.GetString("labelOther", "Other.");
+                return Localization.GetString("labelOther", "Other");
             }
             if (value == "Graphics")
             {
-                return Localization.GetString("labelGraphics", "Graphics.");
+                return Localization.GetString("labelGraphics", "Graphics");
             }
             return value;
         }

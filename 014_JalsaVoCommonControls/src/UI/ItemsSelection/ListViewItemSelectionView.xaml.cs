@@ -7,7 +7,7 @@ namespace JalsaVo.CommonControls.UI.ItemsSelection
     {
         public ListViewItemSelectionView()
         {
-            // Loads the markup layout and double-click trigger; must precede element access.
+            // Loads the markup layout; must precede element access.
             InitializeComponent();
         }
     }
