@@ -39,11 +39,11 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
     /// configuration format, build the view model, warn if needed, then build the tabs.
     /// </summary>
     public WallReinforcementTreeWindowVm(WallReinforcementConfiguration reinfConfig)
-      : base((object) reinfConfig)
+      : base(reinfConfig)
     {
       // Computed before the next line overwrites the stored name. Swapping the two lines would
       // make the flag always false.
-      WallReinforcementTreeWindowVm._isLoadedNewConfiguration = reinfConfig.ConfigurationName != MessageGenerator.PreviewConigurationName;
+      _isLoadedNewConfiguration = reinfConfig.ConfigurationName != MessageGenerator.PreviewConigurationName;
       // Remembers this name so that the next window opened with the same configuration skips the
       // rebar type warnings.
       MessageGenerator.PreviewConigurationName = reinfConfig.ConfigurationName;
@@ -53,8 +53,8 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
       this._reinfConfigVM = new WallReinforcementConfigurationVM(reinfConfig);
       // Warnings are shown only when a different configuration is loaded. Reopening the same name
       // shows none. The check runs on the view model, after the conversion above.
-      if (WallReinforcementTreeWindowVm._isLoadedNewConfiguration)
-        WallReinforcementTreeWindowVm.GetObjectRebarTypes((object) this._reinfConfigVM);
+      if (_isLoadedNewConfiguration)
+        GetObjectRebarTypes(this._reinfConfigVM);
       this.InitTabs();
     }
 
@@ -67,21 +67,21 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
     {
       TreeWindowTabs treeWindowTabs1 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelModifyConfigurationSettings", "Modify Configuration Settings"), "WallReinforcementCommonSettingsTab")
       {
-        Data = (object) this._reinfConfigVM.CommonSettings
+        Data = this._reinfConfigVM.CommonSettings
       };
       TreeWindowTabs treeWindowTabs2 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelWallRebarCovers", "Wall Rebar Covers"), "WallReinforcementCoversTab")
       {
-        Data = (object) this._reinfConfigVM.CommonSettings
+        Data = this._reinfConfigVM.CommonSettings
       };
       TreeWindowTabs treeWindowTabs3 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelGrouping", "Grouping"), "WallReinforcementGroupingTab")
       {
-        Data = (object) this._reinfConfigVM.CommonSettings
+        Data = this._reinfConfigVM.CommonSettings
       };
       string header1 = Ac.Mui.Localization.GetString("labelCommonSettings", "Common settings");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList1 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList1.Add((ITreeViewTabProvider) treeWindowTabs1);
-      treeViewTabProviderList1.Add((ITreeViewTabProvider) treeWindowTabs2);
-      treeViewTabProviderList1.Add((ITreeViewTabProvider) treeWindowTabs3);
+      treeViewTabProviderList1.Add(treeWindowTabs1);
+      treeViewTabProviderList1.Add(treeWindowTabs2);
+      treeViewTabProviderList1.Add(treeWindowTabs3);
       // The last argument is the node's identifier string. Each node in this method gets a
       // different one.
       TreeViewNodeProvider treeViewNodeProvider1 = new TreeViewNodeProvider(header1, treeViewTabProviderList1, "Common");
@@ -93,42 +93,42 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
       this._reinfConfigVM.CommonSettings.MinCoverVisibility = Visibility.Visible;
       TreeWindowTabs treeWindowTabs4 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelVerticalRebar", "Vertical Rebar"), "WallReinforcementExternalVerticalConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallMainBars.ExternalLayerMainBarSettings.VerticalBarSettings
+        Data = this._reinfConfigVM.WallMainBars.ExternalLayerMainBarSettings.VerticalBarSettings
       };
       TreeWindowTabs treeWindowTabs5 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelHorizontalRebar", "Horizontal Rebar"), "WallReinforcementExternalHorizontalConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallMainBars.ExternalLayerMainBarSettings.HorizontalBarSettings
+        Data = this._reinfConfigVM.WallMainBars.ExternalLayerMainBarSettings.HorizontalBarSettings
       };
       TreeWindowTabs treeWindowTabs6 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelCovers", "Covers"), "WallReinforcementMainBarCoversConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallMainBars.ExternalLayerMainBarSettings
+        Data = this._reinfConfigVM.WallMainBars.ExternalLayerMainBarSettings
       };
       string header2 = Ac.Mui.Localization.GetString("labelExternalReinforcement", "External reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList2 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList2.Add((ITreeViewTabProvider) treeWindowTabs4);
-      treeViewTabProviderList2.Add((ITreeViewTabProvider) treeWindowTabs5);
-      treeViewTabProviderList2.Add((ITreeViewTabProvider) treeWindowTabs6);
+      treeViewTabProviderList2.Add(treeWindowTabs4);
+      treeViewTabProviderList2.Add(treeWindowTabs5);
+      treeViewTabProviderList2.Add(treeWindowTabs6);
       TreeViewNodeProvider treeViewNodeProvider2 = new TreeViewNodeProvider(header2, treeViewTabProviderList2, "External");
       treeViewNodeProvider2.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_main_bars.png";
       TreeWindowTabs treeWindowTabs7 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelVerticalRebar", "Vertical Rebar"), "WallReinforcementInternalVerticalConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallMainBars.InternalLayerMainBarSettings.VerticalBarSettings
+        Data = this._reinfConfigVM.WallMainBars.InternalLayerMainBarSettings.VerticalBarSettings
       };
       TreeWindowTabs treeWindowTabs8 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelHorizontalRebar", "Horizontal Rebar"), "WallReinforcementInternalHorizontalConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallMainBars.InternalLayerMainBarSettings.HorizontalBarSettings
+        Data = this._reinfConfigVM.WallMainBars.InternalLayerMainBarSettings.HorizontalBarSettings
       };
       // This uses the same tab key as the external covers tab. The same view is reused, and only
       // the data switches to the internal layer.
       TreeWindowTabs treeWindowTabs9 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelCovers", "Covers"), "WallReinforcementMainBarCoversConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallMainBars.InternalLayerMainBarSettings
+        Data = this._reinfConfigVM.WallMainBars.InternalLayerMainBarSettings
       };
       string header3 = Ac.Mui.Localization.GetString("labelInternalReinforcement", "Internal reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList3 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList3.Add((ITreeViewTabProvider) treeWindowTabs7);
-      treeViewTabProviderList3.Add((ITreeViewTabProvider) treeWindowTabs8);
-      treeViewTabProviderList3.Add((ITreeViewTabProvider) treeWindowTabs9);
+      treeViewTabProviderList3.Add(treeWindowTabs7);
+      treeViewTabProviderList3.Add(treeWindowTabs8);
+      treeViewTabProviderList3.Add(treeWindowTabs9);
       TreeViewNodeProvider treeViewNodeProvider3 = new TreeViewNodeProvider(header3, treeViewTabProviderList3, "Internal");
       treeViewNodeProvider3.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_main_bars_internal.png";
       // The edge and diagonal tabs for openings, doors, windows and the perimeter all use the
@@ -136,68 +136,68 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
       // Data.
       TreeWindowTabs treeWindowTabs10 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelEdgeRebar", "Edge Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallEdgeBars.OpeningsSettings.SideSettings
+        Data = this._reinfConfigVM.WallEdgeBars.OpeningsSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs11 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelDiagonalRebar", "Diagonal Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallDiagBars.OpeningSettings.SideSettings
+        Data = this._reinfConfigVM.WallDiagBars.OpeningSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs12 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelUOStirrups", "U/O-Stirrups"), "WallReinforcementUStirrupItemConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallUStirrups.OpeningSettings.SideSettings
+        Data = this._reinfConfigVM.WallUStirrups.OpeningSettings.SideSettings
       };
       string header4 = Ac.Mui.Localization.GetString("labelOpeningReinforcement", "Opening reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList4 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList4.Add((ITreeViewTabProvider) treeWindowTabs10);
-      treeViewTabProviderList4.Add((ITreeViewTabProvider) treeWindowTabs11);
-      treeViewTabProviderList4.Add((ITreeViewTabProvider) treeWindowTabs12);
+      treeViewTabProviderList4.Add(treeWindowTabs10);
+      treeViewTabProviderList4.Add(treeWindowTabs11);
+      treeViewTabProviderList4.Add(treeWindowTabs12);
       TreeViewNodeProvider treeViewNodeProvider4 = new TreeViewNodeProvider(header4, treeViewTabProviderList4, "Opening");
       treeViewNodeProvider4.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_opening_bars.png";
       TreeWindowTabs treeWindowTabs13 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelEdgeRebar", "Edge Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallEdgeBars.DoorSettings.SideSettings
+        Data = this._reinfConfigVM.WallEdgeBars.DoorSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs14 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelDiagonalRebar", "Diagonal Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallDiagBars.DoorSettings.SideSettings
+        Data = this._reinfConfigVM.WallDiagBars.DoorSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs15 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelUOStirrups", "U/O-Stirrups"), "WallReinforcementUStirrupItemConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallUStirrups.DoorSettings.SideSettings
+        Data = this._reinfConfigVM.WallUStirrups.DoorSettings.SideSettings
       };
       string header5 = Ac.Mui.Localization.GetString("labelDoorReinforcement", "Door reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList5 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList5.Add((ITreeViewTabProvider) treeWindowTabs13);
-      treeViewTabProviderList5.Add((ITreeViewTabProvider) treeWindowTabs14);
-      treeViewTabProviderList5.Add((ITreeViewTabProvider) treeWindowTabs15);
+      treeViewTabProviderList5.Add(treeWindowTabs13);
+      treeViewTabProviderList5.Add(treeWindowTabs14);
+      treeViewTabProviderList5.Add(treeWindowTabs15);
       TreeViewNodeProvider treeViewNodeProvider5 = new TreeViewNodeProvider(header5, treeViewTabProviderList5, "Door");
       treeViewNodeProvider5.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_door_reinforcement.png";
       TreeWindowTabs treeWindowTabs16 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelEdgeRebar", "Edge Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallEdgeBars.WindowSettings.SideSettings
+        Data = this._reinfConfigVM.WallEdgeBars.WindowSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs17 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelDiagonalRebar", "Diagonal Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallDiagBars.WindowSettings.SideSettings
+        Data = this._reinfConfigVM.WallDiagBars.WindowSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs18 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelUOStirrups", "U/O-Stirrups"), "WallReinforcementUStirrupItemConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallUStirrups.WindowSettings.SideSettings
+        Data = this._reinfConfigVM.WallUStirrups.WindowSettings.SideSettings
       };
       string header6 = Ac.Mui.Localization.GetString("labelWindowReinforcement", "Window reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList6 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList6.Add((ITreeViewTabProvider) treeWindowTabs16);
-      treeViewTabProviderList6.Add((ITreeViewTabProvider) treeWindowTabs17);
-      treeViewTabProviderList6.Add((ITreeViewTabProvider) treeWindowTabs18);
+      treeViewTabProviderList6.Add(treeWindowTabs16);
+      treeViewTabProviderList6.Add(treeWindowTabs17);
+      treeViewTabProviderList6.Add(treeWindowTabs18);
       TreeViewNodeProvider treeViewNodeProvider6 = new TreeViewNodeProvider(header6, treeViewTabProviderList6, "Window");
       treeViewNodeProvider6.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_window_reinforcement.png";
       TreeWindowTabs treeWindowTabs19 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelEdgeRebar", "Edge Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallEdgeBars.PerimeterSettings.SideSettings
+        Data = this._reinfConfigVM.WallEdgeBars.PerimeterSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs20 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelDiagonalRebar", "Diagonal Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallDiagBars.PerimeterSettings.SideSettings
+        Data = this._reinfConfigVM.WallDiagBars.PerimeterSettings.SideSettings
       };
       TreeWindowTabs treeWindowTabs21 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelUOStirrups", "U/O-Stirrups"), "WallReinforcementPerimeterUStirrupConfigurationTab");
       // The hook's rebar style is copied from the bar's style for both the horizontal and the
@@ -205,76 +205,76 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
       // are handed to the tab, so an earlier hook style is overwritten.
       this._reinfConfigVM.WallUStirrups.PerimeterUStirrupSettings.HorizontalPerimeterUStirrupSettings.OStirrupHook.RebarStyle = this._reinfConfigVM.WallUStirrups.PerimeterUStirrupSettings.HorizontalPerimeterUStirrupSettings.RebarBar.RebarStyle;
       this._reinfConfigVM.WallUStirrups.PerimeterUStirrupSettings.VerticalPerimeterUStirrupSettings.OStirrupHook.RebarStyle = this._reinfConfigVM.WallUStirrups.PerimeterUStirrupSettings.VerticalPerimeterUStirrupSettings.RebarBar.RebarStyle;
-      treeWindowTabs21.Data = (object) this._reinfConfigVM.WallUStirrups.PerimeterUStirrupSettings;
+      treeWindowTabs21.Data = this._reinfConfigVM.WallUStirrups.PerimeterUStirrupSettings;
       TreeWindowTabs treeWindowTabs22 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelAdditionalEdgeRebar", "Additional Edge Rebar"), "WallBarItemInConfigurationTab")
       {
-        Data = (object) this._reinfConfigVM.WallEdgeBars.AdditionalSettings.SideSettings
+        Data = this._reinfConfigVM.WallEdgeBars.AdditionalSettings.SideSettings
       };
       string header7 = Ac.Mui.Localization.GetString("labelPerimeterReinforcement", "Perimeter reinforcement");
       // The perimeter node has four tabs. The additional edge rebar tab comes last, after the
       // stirrups.
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList7 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList7.Add((ITreeViewTabProvider) treeWindowTabs19);
-      treeViewTabProviderList7.Add((ITreeViewTabProvider) treeWindowTabs20);
-      treeViewTabProviderList7.Add((ITreeViewTabProvider) treeWindowTabs21);
-      treeViewTabProviderList7.Add((ITreeViewTabProvider) treeWindowTabs22);
+      treeViewTabProviderList7.Add(treeWindowTabs19);
+      treeViewTabProviderList7.Add(treeWindowTabs20);
+      treeViewTabProviderList7.Add(treeWindowTabs21);
+      treeViewTabProviderList7.Add(treeWindowTabs22);
       TreeViewNodeProvider treeViewNodeProvider7 = new TreeViewNodeProvider(header7, treeViewTabProviderList7, "Perimeter");
       treeViewNodeProvider7.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_edge_reinforcement.png";
       TreeWindowTabs treeWindowTabs23 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelLOuter", "L - Outer Corner"), "WallLConnectionTab")
       {
-        Data = (object) this._reinfConfigVM.WallConnections.LConnectionSettings.LOuter
+        Data = this._reinfConfigVM.WallConnections.LConnectionSettings.LOuter
       };
       TreeWindowTabs treeWindowTabs24 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelBOuter", "B - Outer Corner"), "WallLConnectionTab")
       {
-        Data = (object) this._reinfConfigVM.WallConnections.LConnectionSettings.BOuter
+        Data = this._reinfConfigVM.WallConnections.LConnectionSettings.BOuter
       };
       TreeWindowTabs treeWindowTabs25 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelLInner", "L - Inner Corner"), "WallLConnectionTab")
       {
-        Data = (object) this._reinfConfigVM.WallConnections.LConnectionSettings.LInner
+        Data = this._reinfConfigVM.WallConnections.LConnectionSettings.LInner
       };
       TreeWindowTabs treeWindowTabs26 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelBInner", "B - Inner Corner"), "WallLConnectionTab")
       {
-        Data = (object) this._reinfConfigVM.WallConnections.LConnectionSettings.BInner
+        Data = this._reinfConfigVM.WallConnections.LConnectionSettings.BInner
       };
       string header8 = Ac.Mui.Localization.GetString("labelLConnection", "L connection");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList8 = new ObservableCollectionEx<ITreeViewTabProvider>();
       // The tab order is L outer, B outer, L inner, B inner. Each tab binds a separate corner
       // settings object to the same view.
-      treeViewTabProviderList8.Add((ITreeViewTabProvider) treeWindowTabs23);
-      treeViewTabProviderList8.Add((ITreeViewTabProvider) treeWindowTabs24);
-      treeViewTabProviderList8.Add((ITreeViewTabProvider) treeWindowTabs25);
-      treeViewTabProviderList8.Add((ITreeViewTabProvider) treeWindowTabs26);
+      treeViewTabProviderList8.Add(treeWindowTabs23);
+      treeViewTabProviderList8.Add(treeWindowTabs24);
+      treeViewTabProviderList8.Add(treeWindowTabs25);
+      treeViewTabProviderList8.Add(treeWindowTabs26);
       TreeViewNodeProvider treeViewNodeProvider8 = new TreeViewNodeProvider(header8, treeViewTabProviderList8, "L connection");
       treeViewNodeProvider8.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_LConnection.png";
       // The T connection reuses the L connection tab view with the T side settings.
       TreeWindowTabs treeWindowTabs27 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelTConnection", "T Connection"), "WallLConnectionTab")
       {
-        Data = (object) this._reinfConfigVM.WallConnections.TConnectionSettings.SideSettings
+        Data = this._reinfConfigVM.WallConnections.TConnectionSettings.SideSettings
       };
       string header9 = Ac.Mui.Localization.GetString("labelTConnection", "T connection");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList9 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList9.Add((ITreeViewTabProvider) treeWindowTabs27);
+      treeViewTabProviderList9.Add(treeWindowTabs27);
       TreeViewNodeProvider treeViewNodeProvider9 = new TreeViewNodeProvider(header9, treeViewTabProviderList9, "T connection");
       treeViewNodeProvider9.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_TConnection.png";
       // Unlike the other nodes, this one also carries the T connection settings as its own Data,
       // in addition to the tab's SideSettings.
-      treeViewNodeProvider9.Data = (object) this._reinfConfigVM.WallConnections.TConnectionSettings;
+      treeViewNodeProvider9.Data = this._reinfConfigVM.WallConnections.TConnectionSettings;
       TreeWindowTabs treeWindowTabs28 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelAdditionalBar", "Additional bar"), "WallAdditionalReinforcementTab")
       {
-        Data = (object) this._reinfConfigVM.WallAdditionalBars.AdditionalBarSettings.SideSettings
+        Data = this._reinfConfigVM.WallAdditionalBars.AdditionalBarSettings.SideSettings
       };
       string header10 = Ac.Mui.Localization.GetString("labelAdditionalReinf", "Additional reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList10 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList10.Add((ITreeViewTabProvider) treeWindowTabs28);
+      treeViewTabProviderList10.Add(treeWindowTabs28);
       TreeViewNodeProvider treeViewNodeProvider10 = new TreeViewNodeProvider(header10, treeViewTabProviderList10, "Additional");
       treeViewNodeProvider10.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_additional_edge_reinforcement.png";
       TreeWindowTabs treeWindowTabs29 = new TreeWindowTabs(Ac.Mui.Localization.GetString("labelFabricSheetArea", "Fabric Sheet Area"), "WallAreaFabricSheetReinforcementTab")
       {
-        Data = (object) this._reinfConfigVM.WallFabricSheets.AreaFabricSheetSettings.SideSettings
+        Data = this._reinfConfigVM.WallFabricSheets.AreaFabricSheetSettings.SideSettings
       };
       string header11 = Ac.Mui.Localization.GetString("labelFabricSheetReinf", "Fabric sheet reinforcement");
       ObservableCollectionEx<ITreeViewTabProvider> treeViewTabProviderList11 = new ObservableCollectionEx<ITreeViewTabProvider>();
-      treeViewTabProviderList11.Add((ITreeViewTabProvider) treeWindowTabs29);
+      treeViewTabProviderList11.Add(treeWindowTabs29);
       TreeViewNodeProvider treeViewNodeProvider11 = new TreeViewNodeProvider(header11, treeViewTabProviderList11, "Fabric sheet");
       treeViewNodeProvider11.ImageResourceName = "pack://application:,,,/JalsaVo.Revit.ReinforcementTools;component\\Resources\\Icon_fabric_area.png";
       // The nodes appear in the tree in the order they are added here.
@@ -319,7 +319,7 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
           // down, so a block of n items starting at OldStartingIndex is removed. For example,
           // removing 2 items at index 3 calls RemoveAt(3) twice. This only matches when
           // _from.Items has the same order as the source.
-          foreach (object oldItem in (System.Collections.IEnumerable) e.OldItems)
+          foreach (object oldItem in e.OldItems)
             this._from.Items.RemoveAt(e.OldStartingIndex);
         }
         else
@@ -330,7 +330,7 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
           // New items are always appended at the end, whatever NewStartingIndex is. An item that
           // is not a CustomJoinItemWithType reaches the constructor as null because of the "as"
           // cast.
-          foreach (object newItem in (System.Collections.IEnumerable) e.NewItems)
+          foreach (object newItem in e.NewItems)
             this._from.Items.Add(new CustomItemInConfig(newItem as CustomJoinItemWithType));
         }
       }
