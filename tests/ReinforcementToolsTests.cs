@@ -94,19 +94,19 @@ public class ReinforcementToolsTests
     }
 
     [Fact]
-    public void TempMirrorsRemovedBlocksAndAddedJoinItems()
+    public void ConfigItemsSynchronizerMirrorsRemovedBlocksAndAddedJoinItems()
     {
         var from = new CustomConfigBaseBase();
         from.Items.AddRange(Enumerable.Range(0, 5).Select(i => new CustomItemInConfig(new CustomJoinItemWithType())));
         var kept = new[] { from.Items[0], from.Items[3], from.Items[4] };
-        var temp = new WallReinforcementTreeWindowVm.Temp(from);
-        temp.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, new List<object> { 1, 2 }, 1));
+        var synchronizer = new WallReinforcementTreeWindowVm.ConfigItemsSynchronizer(from);
+        synchronizer.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, new List<object> { 1, 2 }, 1));
         Assert.Equal(kept, from.Items);
 
         var added = new CustomJoinItemWithType();
-        temp.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, new List<object> { added }, 0));
+        synchronizer.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, new List<object> { added }, 0));
         Assert.Same(added, from.Items[3].JoinItem);
-        temp.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
+        synchronizer.CollectionChanged(null, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         Assert.Equal(4, from.Items.Count);
     }
 

@@ -301,11 +301,11 @@ namespace JalsaVo.Revit.ReinforcementTools.View.Wall
     /// Keeps _from.Items in step with another collection through its CollectionChanged events. The
     /// index-based removal assumes both lists hold the same items in the same order.
     /// </summary>
-    public class Temp
+    public class ConfigItemsSynchronizer
     {
       private CustomConfigBaseBase _from;
 
-      public Temp(CustomConfigBaseBase from) => this._from = from;
+      public ConfigItemsSynchronizer(CustomConfigBaseBase from) => this._from = from;
 
       /// <summary>
       /// Mirrors changes from an observed collection into _from.Items. Only Remove and Add are
