@@ -29,7 +29,7 @@ public class GlobalConstantsIE
     /// <summary>
     /// The value is the field's own name, "H3", so renaming the field also changes the string.
     /// </summary>
-    internal const string H3 = $"{nameof(H3)}";
+    internal const string H3 = nameof(H3);
 
     internal const string ColumnDetailType = "Column Detail Type";
 
